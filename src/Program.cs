@@ -10,7 +10,7 @@ namespace log4net_RollingFileAppender
         static void Main(string[] args)
         {
             Console.WriteLine("测试日志");
-            ILog logRecord= log4net.LogManager.GetLogger(typeof(Program));
+            ILog logger = log4net.LogManager.GetLogger(typeof(Program));
             Random rand = new Random();
             // Two passes, so each enabled level writes two entries; raising the bound adds entries
             // in proportion.
@@ -18,21 +18,21 @@ namespace log4net_RollingFileAppender
             {
 
                 //这里数量越大生成的日志也就越多
-                if (logRecord.IsErrorEnabled)
-                    logRecord.Error("你引起了一个错误，错误ID为：" + rand.Next());
-                if (logRecord.IsFatalEnabled)
-                    logRecord.Fatal("你引发了一个总结者错误，可能导致系统终止，ID为：" + rand.Next());
-                if (logRecord.IsInfoEnabled)
-                    logRecord.Info("你计划记录一个信息，id为：" + rand.Next());
+                if (logger.IsErrorEnabled)
+                    logger.Error("你引起了一个错误，错误ID为：" + rand.Next());
+                if (logger.IsFatalEnabled)
+                    logger.Fatal("你引发了一个总结者错误，可能导致系统终止，ID为：" + rand.Next());
+                if (logger.IsInfoEnabled)
+                    logger.Info("你计划记录一个信息，id为：" + rand.Next());
 
                 // The Is*Enabled checks skip building the message string and drawing a random
                 // number when the configured threshold filters that level out.
-                if (logRecord.IsDebugEnabled)
-                    logRecord.Debug("调试信息，调试ID为：" + rand.Next());
+                if (logger.IsDebugEnabled)
+                    logger.Debug("调试信息，调试ID为：" + rand.Next());
 
-                if (logRecord.IsWarnEnabled)
+                if (logger.IsWarnEnabled)
                 {
-                    logRecord.Warn("警告：警告ID为：" + rand.Next());
+                    logger.Warn("警告：警告ID为：" + rand.Next());
                 }
             }
             Console.WriteLine("你的日志在：log文件夹下");
