@@ -10,7 +10,7 @@ namespace log4net_RollingFileAppender
         static void Main(string[] args)
         {
             Console.WriteLine("测试日志");
-            ILog logger = log4net.LogManager.GetLogger(typeof(Program));
+            ILog logger = LogManager.GetLogger(typeof(Program));
             Random rand = new Random();
             // Two passes, so each enabled level writes two entries; raising the bound adds entries
             // in proportion.
